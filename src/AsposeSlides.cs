@@ -1,0 +1,23 @@
+/// <summary>
+/// Adds no behaviour; arguments pass straight to ChannelBase2.
+/// </summary>
+internal sealed class DelegatingHandle : ChannelBase2
+    {
+        public DelegatingHandle(ContextInfo context, ChannelOptions2 options) : base(context, options)
+        {
+        }
+    }
+
+internal sealed class DelegatingSession : BindingBase
+    {
+        public DelegatingSession(ChannelContext3 context, CacheHandle handle) : base(context, handle)
+        {
+        }
+
+        /// <summary>
+        /// Selects the base constructor taking a ChannelHandle rather than a CacheHandle.
+        /// </summary>
+        public DelegatingSession(ChannelContext3 context, ChannelHandle handle) : base(context, handle)
+        {
+        }
+    }

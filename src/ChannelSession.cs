@@ -1,0 +1,11 @@
+using System.Data.SqlTypes;
+using System.Drawing.Imaging;
+/// <summary>
+/// Adds no state of its own; both constructors hand their arguments unchanged to BindingBase.
+/// </summary>
+internal sealed class ChannelSession : BindingBase {
+    public ChannelSession(ChannelContext3 context, CacheHandle cacheHandle) : base(context, cacheHandle) {
+    }
+    public ChannelSession(ChannelContext3 context, ChannelHandle channelHandle) : base(context, channelHandle) {
+    }
+}

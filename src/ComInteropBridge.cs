@@ -1,0 +1,28 @@
+using System.Runtime.InteropServices;
+
+[ComVisible(true)]
+[ClassInterface(ClassInterfaceType.None)]
+[Guid("847b0403-c75c-4d83-9133-4533dd4d439c")]
+internal sealed class ComInteropBridge : BridgeBase, IHostBridge, IComObjectHandle, IRequestHandler<RequestMessage>, IHandle
+{
+	internal ComInteropBridge(HostContext2 b) : base(b)
+	{
+	}
+
+	/// <summary>
+	/// Any two bridges are equal whatever their state; null and other types never are.
+	/// </summary>
+	public override bool Equals(object b)
+	{
+		if (!(b is ComInteropBridge))
+		{
+			return false;
+		}
+		return true;
+	}
+
+	public override int GetHashCode()
+	{
+		return base.GetHashCode();
+	}
+}
