@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-internal sealed class SerializableException6 : AppException
+internal sealed class SerializableException6 : AppException2
 {
     public SerializableException6()
     {

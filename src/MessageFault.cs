@@ -1,4 +1,4 @@
-internal sealed class MessageFault : AppException
+internal sealed class MessageFault : AppException2
 {
 	public MessageFault()
 	{

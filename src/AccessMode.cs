@@ -1,0 +1,6 @@
+/// <summary>
+/// Access mode of an adapter.
+/// </summary>
+internal enum AccessMode
+{
+}

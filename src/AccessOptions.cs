@@ -1,0 +1,6 @@
+/// <summary>
+/// Access options handed to an adapter.
+/// </summary>
+internal class AccessOptions
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Context of a channel.
+/// </summary>
+internal class ChannelContext2
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of a channel.
+/// </summary>
+internal class ChannelOptions
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Option set of a forwarder or of a pair of arguments.
+/// </summary>
+internal class ChannelOptions3
+{
+}

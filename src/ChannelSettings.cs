@@ -1,0 +1,6 @@
+/// <summary>
+/// Settings that go with a channel handle.
+/// </summary>
+internal class ChannelSettings
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Portion that a resettable enumerator walks.
+/// </summary>
+internal class ConfigOptions
+{
+}

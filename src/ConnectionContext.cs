@@ -1,0 +1,6 @@
+/// <summary>
+/// Context of a connection.
+/// </summary>
+internal class ConnectionContext
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of a connection.
+/// </summary>
+internal class ConnectionOptions
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Part of a descriptor or of a pair.
+/// </summary>
+internal class DescriptorPart
+{
+}

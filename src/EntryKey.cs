@@ -1,0 +1,6 @@
+/// <summary>
+/// Key of an entry count.
+/// </summary>
+internal class EntryKey
+{
+}

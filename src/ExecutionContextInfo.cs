@@ -1,0 +1,6 @@
+/// <summary>
+/// Context of an execution that failed.
+/// </summary>
+internal class ExecutionContextInfo
+{
+}

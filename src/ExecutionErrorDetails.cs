@@ -1,0 +1,6 @@
+/// <summary>
+/// Details of an execution error.
+/// </summary>
+internal class ExecutionErrorDetails
+{
+}

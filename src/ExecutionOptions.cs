@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of an execution core.
+/// </summary>
+internal class ExecutionOptions
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of a named handle.
+/// </summary>
+internal class HandleOptions
+{
+}

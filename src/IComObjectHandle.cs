@@ -1,0 +1,6 @@
+/// <summary>
+/// Handle of an object seen through COM.
+/// </summary>
+internal interface IComObjectHandle
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Handle of an object.
+/// </summary>
+internal interface IHandle
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Context of a protocol handler.
+/// </summary>
+internal interface IHandlerContext
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of a protocol handler.
+/// </summary>
+internal interface IHandlerOptions
+{
+}

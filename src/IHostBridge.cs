@@ -1,0 +1,6 @@
+/// <summary>
+/// Bridge to the host program.
+/// </summary>
+internal interface IHostBridge
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Something that carries a key.
+/// </summary>
+internal interface IKeyed
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Something that carries a label.
+/// </summary>
+internal interface ILabeled
+{
+}

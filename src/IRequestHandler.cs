@@ -1,0 +1,6 @@
+/// <summary>
+/// Handler of requests of one type.
+/// </summary>
+internal interface IRequestHandler<TRequest>
+{
+}

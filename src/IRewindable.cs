@@ -1,0 +1,6 @@
+/// <summary>
+/// Sequence that can be walked again from its start.
+/// </summary>
+internal interface IRewindable
+{
+}

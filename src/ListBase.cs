@@ -1,0 +1,6 @@
+/// <summary>
+/// Base of the item lists.
+/// </summary>
+internal abstract class ListBase
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Item of an item list.
+/// </summary>
+internal class ListItem
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Context of a node.
+/// </summary>
+internal class NodeContext
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Context of a tokenizer.
+/// </summary>
+internal class ParseContext
+{
+}

@@ -1,0 +1,4 @@
+internal sealed partial class ProxyEnumerable
+{
+    private readonly SourceList tableColumns;
+}

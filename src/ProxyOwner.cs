@@ -1,0 +1,6 @@
+/// <summary>
+/// Owner of a proxy enumerable.
+/// </summary>
+internal class ProxyOwner
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Context of a request.
+/// </summary>
+internal class RequestContext
+{
+}

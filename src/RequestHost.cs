@@ -1,0 +1,6 @@
+/// <summary>
+/// Host that a request is made for.
+/// </summary>
+internal class RequestHost
+{
+}

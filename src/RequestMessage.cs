@@ -1,0 +1,6 @@
+/// <summary>
+/// Message that a request handler takes.
+/// </summary>
+internal class RequestMessage
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of a request handler.
+/// </summary>
+internal class RequestOptions
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of a request made for a host.
+/// </summary>
+internal class RequestOptions2
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Source that a request comes from.
+/// </summary>
+internal class RequestSource
+{
+}

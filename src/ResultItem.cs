@@ -1,0 +1,6 @@
+/// <summary>
+/// Item of a result sequence.
+/// </summary>
+internal interface ResultItem
+{
+}

@@ -1,0 +1,4 @@
+internal sealed partial class SingleValueNode
+{
+    private readonly float fontSize_pt;
+}

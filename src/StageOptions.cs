@@ -1,0 +1,6 @@
+/// <summary>
+/// Options of a pipeline stage.
+/// </summary>
+internal class StageOptions
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// State kept by a sequence.
+/// </summary>
+internal class StateBag
+{
+}

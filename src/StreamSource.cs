@@ -1,0 +1,6 @@
+/// <summary>
+/// Source of the stream that a buffer reads.
+/// </summary>
+internal class StreamSource
+{
+}

@@ -1,0 +1,4 @@
+internal sealed partial class TokenSplitter
+{
+    private readonly TokenOptions firstStyle;
+}

@@ -1,0 +1,4 @@
+internal sealed partial class WrappedEnumerable
+{
+    private readonly ItemSequence masterSeries;
+}
