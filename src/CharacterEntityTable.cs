@@ -150,7 +150,7 @@ static class CharacterEntityTable
         {934, StringTable.cnzv(863737336)},
         {935, StringTable.cnzv(863737292)},
         {936, StringTable.cnzv(863737307)},
-        {12457, StringTable.cnzv(863737135)},
+        {8486, StringTable.cnzv(863737135)},
         {120597, StringTable.cnzv(863737137)},
         {988, StringTable.cnzv(863737089)},
         {937, StringTable.cnzv(863737135)},

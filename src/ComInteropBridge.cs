@@ -21,8 +21,11 @@ internal sealed class ComInteropBridge : BridgeBase, IHostBridge, IComObjectHand
 		return true;
 	}
 
+	/// <summary>
+	/// One hash for every bridge, as any two bridges are equal.
+	/// </summary>
 	public override int GetHashCode()
 	{
-		return base.GetHashCode();
+		return typeof(ComInteropBridge).GetHashCode();
 	}
 }

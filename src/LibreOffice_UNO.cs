@@ -242,6 +242,10 @@ internal partial class ItemCollection : ValueBase
     {
         currentPageIndex = -1;
         ListHelper.Check(pages);
+        foreach (ObjectSequenceBase page in pages)
+        {
+            Add(page);
+        }
     }
     /// <summary>
     /// Constructor.
@@ -284,7 +288,8 @@ internal sealed partial class TokenSplitter : TokenizerBase
             // never changes firstStyle if it is a value type.
             TokenOptions style = firstStyle;
             // Only the first emitted token keeps ValueUnknown; every later token gets NoValue.
-            // rowIndex counts emitted tokens, not source cells.
+            // rowIndex counts emitted tokens, not source cells, so the pieces of a split token
+            // give up ValueUnknown as each one is emitted.
             if (rowIndex > 0 && style.Kind == FlagKind.ValueUnknown)
             {
                 style.Kind = FlagKind.NoValue;
@@ -305,12 +310,14 @@ internal sealed partial class TokenSplitter : TokenizerBase
                         text.SetText(split[i]);
                         AddToken(text, style);
                         rowIndex++;
+                        style.Kind = style.Kind == FlagKind.ValueUnknown ? FlagKind.NoValue : style.Kind;
                     }
                     if (i < split.Length - 1)
                     {
                         text.SetText(StringTable.GetString(863838834));
                         AddToken(text, style);
                         rowIndex++;
+                        style.Kind = style.Kind == FlagKind.ValueUnknown ? FlagKind.NoValue : style.Kind;
                     }
                 }
                 // Puts back the original text so the source token is unchanged once splitting is

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Xunit;
 
@@ -21,6 +22,7 @@ public class ExceptionTests
         Assert.True(bridge.Equals(new ComInteropBridge(new HostContext2())));
         Assert.False(bridge.Equals(null));
         Assert.False(bridge.Equals(new object()));
+        Assert.Single(new HashSet<object> { bridge, new ComInteropBridge(new HostContext2()) });
     }
 
 #pragma warning disable SYSLIB0050, SYSLIB0051

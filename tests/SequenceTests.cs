@@ -78,6 +78,7 @@ public class SequenceTests
         Assert.Same(page, copy[0]);
         Assert.Same(other, copy[1]);
         Assert.Throws<ArgumentNullException>(() => new ItemCollection((List<ObjectSequenceBase>)null));
+        Assert.Equal(new object[] { page, single }, new ItemCollection(new List<ObjectSequenceBase> { page, single }));
     }
 
     [Fact]

@@ -18,6 +18,9 @@ public class TokenSplitterTests
             split.Select(token => token.Options.Kind));
         Assert.Equal(new[] { false, true, true, true, true, true }, split.Select(token => token.Options.SplitLines));
         Assert.Equal("a&&b", source.GetText());
+
+        TokenSplitter first = new TokenSplitter(new TokenSource { new TextToken("a&b") }, new ParseContext(), options);
+        Assert.Equal(new[] { FlagKind.ValueUnknown, FlagKind.NoValue, FlagKind.NoValue }, first.Select(token => token.Options.Kind));
     }
 
     [Fact]
