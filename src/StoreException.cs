@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-internal sealed class CachePairArgs : PairArgsBase {
-    public CachePairArgs ( ChannelOptions3 first, ChannelOptions3 second )
-        : base ( first, second ) {
-    }
-}
 /// <summary>
 /// No class interface is generated, so COM sees only implemented interfaces; the fixed Guid keeps
 /// its class ID stable.

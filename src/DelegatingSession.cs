@@ -1,13 +1,3 @@
-/// <summary>
-/// Adds no behaviour; arguments pass straight to ChannelBase2.
-/// </summary>
-internal sealed class DelegatingHandle : ChannelBase2
-    {
-        public DelegatingHandle(ContextInfo context, ChannelOptions2 options) : base(context, options)
-        {
-        }
-    }
-
 internal sealed class DelegatingSession : BindingBase
     {
         public DelegatingSession(ChannelContext3 context, CacheHandle handle) : base(context, handle)
