@@ -1,5 +1,3 @@
-using System.Data.SqlTypes;
-using System.Drawing.Imaging;
 /// <summary>
 /// Adds no members; host and options pass straight through to RequestBase.
 /// </summary>

@@ -1,5 +1,3 @@
-using System.Data.SqlTypes;
-using System.Drawing.Imaging;
 /// <summary>
 /// Adds no state of its own; both constructors hand their arguments unchanged to BindingBase.
 /// </summary>

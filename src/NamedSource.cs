@@ -1,5 +1,3 @@
-using static System.Net.Mime.MediaTypeNames;
-
 /// <summary>
 /// Adds no state or behavior of its own beyond BaseSource.
 /// </summary>

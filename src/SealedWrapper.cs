@@ -1,8 +1,3 @@
-using System.Security;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
-using System.Runtime.Versioning;
-
 /// <summary>
 /// Sealed so no other channel type can derive from it.
 /// </summary>

@@ -2,10 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
-using Microsoft.Win32;
-using System.Text;
-using System.Security.Cryptography;
 
 /// <summary>
 /// Enumerator that cannot be enumerated.

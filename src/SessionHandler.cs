@@ -1,5 +1,3 @@
-using Microsoft.Win32;
-
 /// <summary>
 /// Adds no behaviour of its own; both constructors only forward their arguments to BindingBase.
 /// </summary>
