@@ -5,16 +5,16 @@ using System.Runtime.InteropServices;
 [Guid("847b0403-c75c-4d83-9133-4533dd4d439c")]
 internal sealed class ComInteropBridge : BridgeBase, IHostBridge, IComObjectHandle, IRequestHandler<RequestMessage>, IHandle
 {
-	internal ComInteropBridge(HostContext2 b) : base(b)
+	internal ComInteropBridge(HostContext2 host) : base(host)
 	{
 	}
 
 	/// <summary>
 	/// Any two bridges are equal whatever their state; null and other types never are.
 	/// </summary>
-	public override bool Equals(object b)
+	public override bool Equals(object obj)
 	{
-		if (!(b is ComInteropBridge))
+		if (!(obj is ComInteropBridge))
 		{
 			return false;
 		}

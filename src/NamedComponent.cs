@@ -6,5 +6,5 @@ internal sealed class NamedComponent : NamedBinding2
     /// <summary>
     /// Forwards both arguments unchanged to the base constructor.
     /// </summary>
-    public NamedComponent(string directory, BindingContext param) : base(directory, param) { }
+    public NamedComponent(string name, BindingContext context) : base(name, context) { }
 }

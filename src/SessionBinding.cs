@@ -3,10 +3,10 @@
 /// </summary>
 internal sealed class SessionBinding : BindingBase
 {
-    public SessionBinding(ChannelContext3 b, CacheHandle m) : base(b, m)
+    public SessionBinding(ChannelContext3 context, CacheHandle handle) : base(context, handle)
     {
     }
-    public SessionBinding(ChannelContext3 b, ChannelHandle m) : base(b, m)
+    public SessionBinding(ChannelContext3 context, ChannelHandle handle) : base(context, handle)
     {
     }
 }
