@@ -4,8 +4,8 @@
 internal sealed class BufferedHandler : BufferBase {
     private BufferedHandler(StreamSource source) : base(source) {
     }
-    private BufferedHandler(BufferedHandler other, int offset) : base((BufferBase)other, offset) {
+    private BufferedHandler(BufferedHandler other, int offset) : base(other, offset) {
     }
-    private BufferedHandler(BufferedHandler other, int offset, int length) : base((BufferBase)other, offset, length) {
+    private BufferedHandler(BufferedHandler other, int offset, int length) : base(other, offset, length) {
     }
 }

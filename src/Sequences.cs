@@ -184,9 +184,8 @@ internal sealed partial class ResettableEnumerator : ObjectSequenceBase, IRewind
     {
         // The object returns itself as the enumerator, so two walks started at the same time share
         // one position and the second one restarts the first.
-        ResettableEnumerator enumerator = this;
-        enumerator.Reset();
-        return enumerator;
+        Reset();
+        return this;
     }
     /// <summary>
     /// Gets the reference to the current portion, after MoveNext() is called.
@@ -212,7 +211,7 @@ internal sealed partial class ProxyEnumerable : EnumerableBase
     #endregion
     public override IEnumerator<ResultItem> GetEnumerator()
     {
-        return ((IEnumerable<ResultItem>)tableColumns).GetEnumerator();
+        return tableColumns.GetEnumerator();
     }
 }
 /// <summary>
@@ -251,12 +250,12 @@ internal partial class ItemCollection : ValueBase
         currentPageIndex = -1;
         // When an ItemCollection is passed in, its items are copied one by one instead of nesting
         // the collection as a single item.
-        ItemCollection enumerator = (object)pages as ItemCollection;
-        if (enumerator != null)
+        ItemCollection collection = pages as ItemCollection;
+        if (collection != null)
         {
-            for (int i = 0; i < enumerator.GetCount(); i++)
+            for (int i = 0; i < collection.GetCount(); i++)
             {
-                Add(enumerator[i]);
+                Add(collection[i]);
             }
         }
         else
